@@ -43,9 +43,15 @@ namespace ConFenberen.Stubs
                 .First(e => (string)e.Attribute("name") == endpointName).Attribute("address").Value;
         }
 
+        /// <summary>The prefix that serves the configured endpoints, taken from the login endpoint's address.</summary>
+        public static string ConfiguredPrefix()
+        {
+            return new Uri(ConfiguredAddress("LoginSoap")).GetLeftPart(UriPartial.Authority) + "/";
+        }
+
         public static void Main(string[] args)
         {
-            string prefix = args.Length > 0 ? args[0] : new Uri(ConfiguredAddress("LoginSoap")).GetLeftPart(UriPartial.Authority) + "/";
+            string prefix = args.Length > 0 ? args[0] : ConfiguredPrefix();
             using (new SoapServer(prefix))
             {
                 Console.WriteLine("Stub services listening on " + prefix + " (Ctrl+C stops)");
