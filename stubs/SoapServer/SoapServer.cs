@@ -133,14 +133,15 @@ namespace ConFenberen.Stubs
                 throw new InvalidOperationException("The session key is not valid for this user or has expired.");
             DateTime? fechaInicio = Date(request, "fechaInicio"), fechaFin = Date(request, "fechaFin");
             DateTime? fechaFacturaInicio = Date(request, "fechaFacturaInicio"), fechaFacturaFin = Date(request, "fechaFacturaFin");
-            string numeroFactura = Value(request, "numeroFactura");
+            string salidaCoopNumero = Value(request, "salidaCoopNumero"), expedienteID = Value(request, "expedienteID");
+            string estado = Value(request, "estado"), numeroFactura = Value(request, "numeroFactura"), codigoCampanya = Value(request, "codigoCampanya");
             bool byFactura = numeroFactura != null || fechaFacturaInicio != null || fechaFacturaFin != null;
             var found = expedientes.Where(e =>
                 Within((DateTime?)e.Element("FECHA_SALIDA"), fechaInicio, fechaFin)
-                && Matches(e, "NUMERO_SALIDA_COOPERATIVA", Value(request, "salidaCoopNumero"))
-                && Matches(e, "EXPEDIENTE_ID", Value(request, "expedienteID"))
-                && Matches(e, "ESTADO_COOP_EXPEDIENTE", Value(request, "estado"))
-                && Matches(e, "CODIGO_CAMPANYA", Value(request, "codigoCampanya"))
+                && Matches(e, "NUMERO_SALIDA_COOPERATIVA", salidaCoopNumero)
+                && Matches(e, "EXPEDIENTE_ID", expedienteID)
+                && Matches(e, "ESTADO_COOP_EXPEDIENTE", estado)
+                && Matches(e, "CODIGO_CAMPANYA", codigoCampanya)
                 && (!byFactura || e.Elements("EXPEDIENTE_PAGO").Any(p => Matches(p, "NUM_FACTURA", numeroFactura)
                     && Within((DateTime?)p.Element("FECHA_FACTURA"), fechaFacturaInicio, fechaFacturaFin))));
             return new XElement(ExpedienteNs + "DescargaPedidosResponse", new XElement("DescargaPedidosResult", found));
