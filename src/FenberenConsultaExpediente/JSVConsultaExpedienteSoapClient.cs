@@ -53,8 +53,7 @@ namespace ConFenberen.FenberenConsultaExpediente
             inValue.fechaFacturaInicio = fechaFacturaInicio;
             inValue.fechaFacturaFin = fechaFacturaFin;
             inValue.codigoCampanya = codigoCampanya;
-            ConFenberen.FenberenConsultaExpediente.DescargaPedidosResponse retVal = ((ConFenberen.FenberenConsultaExpediente.JSVConsultaExpedienteSoap)(this)).DescargaPedidos(inValue);
-            return retVal.DescargaPedidosResult;
+            return ((ConFenberen.FenberenConsultaExpediente.JSVConsultaExpedienteSoap)(this)).DescargaPedidos(inValue).DescargaPedidosResult;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
